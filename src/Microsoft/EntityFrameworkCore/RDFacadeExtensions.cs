@@ -1,3 +1,4 @@
+using Microsoft.EntityFrameworkCore.Diagnostics;
 using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Internal;
 using Microsoft.EntityFrameworkCore.Storage;
@@ -39,9 +40,10 @@ namespace Microsoft.EntityFrameworkCore
                 // The command runs on the context's own relational connection, so it shares any
                 // transaction that is open on that context.
                 return rawSqlCommand
-                    .RelationalCommand.ExecuteReader(
+                    .RelationalCommand.ExecuteReader(new RelationalCommandParameterObject(
                         databaseFacade.GetService<IRelationalConnection>(),
-                        parameterValues: rawSqlCommand.ParameterValues);
+                        rawSqlCommand.ParameterValues, null, databaseFacade.GetService<ICurrentDbContext>().Context,
+                        databaseFacade.GetService<IDiagnosticsLogger<DbLoggerCategory.Database.Command>>()));
             }
         }
 
@@ -76,9 +78,10 @@ namespace Microsoft.EntityFrameworkCore
 
                 // Awaiting inside the using block keeps the section held until the reader is open.
                 return await rawSqlCommand 
-                    .RelationalCommand.ExecuteReaderAsync(
+                    .RelationalCommand.ExecuteReaderAsync(new RelationalCommandParameterObject(
                         databaseFacade.GetService<IRelationalConnection>(),
-                        parameterValues: rawSqlCommand.ParameterValues,
+                        rawSqlCommand.ParameterValues, null, databaseFacade.GetService<ICurrentDbContext>().Context,
+                        databaseFacade.GetService<IDiagnosticsLogger<DbLoggerCategory.Database.Command>>()),
                         cancellationToken: cancellationToken);
             }
         }
