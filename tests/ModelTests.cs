@@ -7,6 +7,20 @@ namespace CaldeNo.Tests
     public class ModelTests
     {
         [Fact]
+        public void StringConstructorOpensSqlServerAndOptionsKeepTheirProvider()
+        {
+            using (var context = new BRARERIXContext("Server=nowhere;Database=BRARERIX"))
+            {
+                Assert.Equal("Microsoft.EntityFrameworkCore.SqlServer", context.Database.ProviderName);
+                Assert.Equal("Server=nowhere;Database=BRARERIX", context.Database.GetDbConnection().ConnectionString);
+            }
+            using (var context = new BRARERIXContext(Stubs.PostgresStandIn.Options("Host=nowhere")))
+            {
+                Assert.Equal("Npgsql.EntityFrameworkCore.PostgreSQL", context.Database.ProviderName);
+            }
+        }
+
+        [Fact]
         public void ModelGivesEveryTableAndTheForeignKeysOfTheNavigations()
         {
             var options = new DbContextOptionsBuilder<BRARERIXContext>().UseSqlServer("Server=nowhere").Options;
