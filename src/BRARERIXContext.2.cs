@@ -61,29 +61,29 @@ namespace CaldeNo
       // Column order here must match the ordinals read below.
       System.Data.Common.DbDataReader reader = Database.ExecuteSqlQuery("select PoplatnikID, PohyId, KodPohybu, TypPohybu, DatumUcetni, DatumSplatkove, C, Predpis, Platba from ZobrazeniPredpisuAPLateb where PoplatnikID = {0}", id).DbDataReader;
 
-      if (reader.HasRows)
+      using (reader)
       {
-        while (reader.Read())
+        if (reader.HasRows)
         {
-          Pohyby pohyb = new Pohyby
+          while (reader.Read())
           {
-            PoplatnikId = reader.GetInt32(0),
-            PohybId = reader.GetInt32(1),
-            KodPohybu = reader.GetInt32(2),
-            TypPohybu = reader.GetString(3).ToString(),
-            DatumUcetni = reader.GetDateTime(4),
-            DatumSplatkove = reader.GetDateTime(5),
-            C = reader.GetDecimal(6),
-            Predpis = reader.GetDecimal(7),
-            Platba = reader.GetDecimal(8)
-          };
+            Pohyby pohyb = new Pohyby
+            {
+              PoplatnikId = reader.GetInt32(0),
+              PohybId = reader.GetInt32(1),
+              KodPohybu = reader.GetInt32(2),
+              TypPohybu = reader.GetString(3).ToString(),
+              DatumUcetni = reader.GetDateTime(4),
+              DatumSplatkove = reader.GetDateTime(5),
+              C = reader.GetDecimal(6),
+              Predpis = reader.GetDecimal(7),
+              Platba = reader.GetDecimal(8)
+            };
 
-          vypis.Add(pohyb);
+            vypis.Add(pohyb);
+          }
         }
       }
-
-      reader.Close();
-      reader.Dispose();
 
       return vypis;
     }
