@@ -16,9 +16,7 @@ if (args.Length != 3 || !int.TryParse(args[0], out var id)
     return 2;
 }
 
-var connectionString = Environment.GetEnvironmentVariable("CALDENO_DB")
-    ?? "Host=localhost;Database=caldeno;Username=caldeno;Password=caldeno";
-using var context = new BRARERIXContext(PostgresStandIn.Options(connectionString));
+using var context = new BRARERIXContext(PostgresStandIn.Options(PostgresStandIn.ConnectionString));
 if (!context.GetService<IRelationalDatabaseCreator>().HasTables())
 {
     PostgresStandIn.CreateDatabase(context);

@@ -1,5 +1,6 @@
 // The PostgreSQL stand-in for SQL Server: options for BRARERIXContext on PostgreSQL, and the
 // database contents that SQL Server would already hold.
+using System;
 using System.IO;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.Infrastructure;
@@ -8,6 +9,12 @@ namespace CaldeNo.Stubs
 {
     public static class PostgresStandIn
     {
+        /// <summary>
+        /// The connection string in CALDENO_DB, else the database that .ci/run creates.
+        /// </summary>
+        public static readonly string ConnectionString = Environment.GetEnvironmentVariable("CALDENO_DB")
+            ?? "Host=localhost;Database=caldeno;Username=caldeno;Password=caldeno";
+
         /// <summary>
         /// Options that open the context on PostgreSQL, with names and procedure calls bridged.
         /// </summary>

@@ -10,12 +10,9 @@ namespace CaldeNo.Tests
     /// </summary>
     public class DatabaseFixture
     {
-        public static readonly string ConnectionString = Environment.GetEnvironmentVariable("CALDENO_DB")
-            ?? "Host=localhost;Database=caldeno;Username=caldeno;Password=caldeno";
-
         public DatabaseFixture()
         {
-            using (var context = new BRARERIXContext(PostgresStandIn.Options(ConnectionString)))
+            using (var context = new BRARERIXContext(PostgresStandIn.Options(PostgresStandIn.ConnectionString)))
             {
                 context.Database.ExecuteSqlRaw("drop schema if exists atis cascade; drop schema public cascade; create schema public;");
                 PostgresStandIn.CreateDatabase(context);
@@ -28,7 +25,7 @@ namespace CaldeNo.Tests
         /// </summary>
         public BRARERIXContext Open()
         {
-            var context = new BRARERIXContext(PostgresStandIn.Options(ConnectionString));
+            var context = new BRARERIXContext(PostgresStandIn.Options(PostgresStandIn.ConnectionString));
             context.Database.BeginTransaction();
             context.Add(new Aaseztsk { Idaaseztsk = 1 });
             context.Add(new Aacissvp { Svp = 1 });
