@@ -12,7 +12,7 @@ namespace CaldeNo
   {
     public static bool isMigration = true;
 
-    #region c0ntext
+    #region Raw SQL queries
     public List<string> DejJmena()
     {
       List<string> jmena = new List<string>();
@@ -72,7 +72,7 @@ namespace CaldeNo
               PoplatnikId = reader.GetInt32(0),
               PohybId = reader.GetInt32(1),
               KodPohybu = reader.GetInt32(2),
-              TypPohybu = reader.GetString(3).ToString(),
+              TypPohybu = reader.GetString(3),
               DatumUcetni = reader.GetDateTime(4),
               DatumSplatkove = reader.GetDateTime(5),
               C = reader.GetDecimal(6),
@@ -98,8 +98,7 @@ namespace CaldeNo
       var reader = Database.ExecuteSqlQuery("select ATIS.DejSaldo({0}, {1}, {2}, {3}) as Saldo", id, typ, odData, doData);
       reader.Read();
 
-      decimal saldo;
-      saldo = 0;
+      decimal saldo = 0;
       // If the function returns NULL, ToString yields an empty string, the parse fails and the
       // balance stays 0.
       decimal.TryParse(reader.DbDataReader["Saldo"].ToString(), out saldo);
